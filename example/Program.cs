@@ -4,12 +4,16 @@ using Torvivo.Sdk.Client;
 using Torvivo.Sdk.Model;
 
 // Usage: dotnet run --project example -- <base address> <access token>
+//    or: dotnet run --project example -- <base address> <client id> <client secret>
+// With a client id and secret, a token is obtained from <base address>/oauth2/token.
 if (args.Length < 2)
 {
-    Console.WriteLine("Usage: dotnet run --project example -- <base address> <access token>");
+    Console.WriteLine("Usage: dotnet run --project example -- <base address> (<access token> | <client id> <client secret>)");
     return 1;
 }
-Configuration configuration = new Configuration { BasePath = args[0], AccessToken = args[1] };
+Configuration configuration = args.Length == 2
+    ? new Configuration { BasePath = args[0], AccessToken = args[1] }
+    : new Configuration { BasePath = args[0], OAuthTokenUrl = args[0] + "/oauth2/token", OAuthClientId = args[1], OAuthClientSecret = args[2], OAuthFlow = OAuthFlow.APPLICATION };
 ConventionsApi api = new ConventionsApi(configuration);
 
 UpsertSingleStructuredDataResponse first = api.UpsertCdsFlowConventions(new UpsertCdsFlowConventionsRequest

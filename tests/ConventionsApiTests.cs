@@ -133,6 +133,21 @@ namespace Torvivo.Sdk.Tests
         }
 
         [Fact]
+        public void OAuthSettingsAloneGetAToken()
+        {
+            ConventionsApi WithSecret(string secret) => new ConventionsApi(new Configuration
+            {
+                BasePath = _server.BasePath,
+                OAuthTokenUrl = _server.BasePath + "/oauth2/token",
+                OAuthClientId = StandInServer.ClientId,
+                OAuthClientSecret = secret,
+                OAuthFlow = OAuthFlow.APPLICATION
+            });
+            Assert.NotNull(WithSecret(StandInServer.ClientSecret).ListCdsFlowConventions().Values);
+            Assert.Equal(401, Assert.Throws<ApiException>(() => WithSecret("wrong").ListCdsFlowConventions()).ErrorCode);
+        }
+
+        [Fact]
         public void BasePathConstructorTakesTheTokenFromGlobalConfiguration()
         {
             IReadableConfiguration global = GlobalConfiguration.Instance;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using RestSharp;
@@ -12,7 +13,7 @@ namespace Torvivo.Sdk.Client
     /// </summary>
     public class ApiClient : ISynchronousClient, IAsynchronousClient
     {
-        private readonly string _baseUrl;
+        private readonly RestClient _client;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ApiClient" /> class
@@ -20,7 +21,7 @@ namespace Torvivo.Sdk.Client
         /// <param name="basePath">The target service's base path in URL format.</param>
         public ApiClient(string basePath)
         {
-            _baseUrl = basePath;
+            _client = new RestClient(basePath);
         }
 
         /// <inheritdoc />
@@ -72,9 +73,10 @@ namespace Torvivo.Sdk.Client
                     request.AddHeader(headerParameter.Key, value);
             if (options.Data != null)
                 request.AddJsonBody(options.Data);
+            if (options.OAuth)
+                request.AddHeader("Authorization", "Bearer " + await GetOAuthTokenAsync(configuration, cancellationToken).ConfigureAwait(false));
 
-            using RestClient client = new RestClient(_baseUrl);
-            RestResponse<T> response = await client.ExecuteAsync<T>(request, cancellationToken).ConfigureAwait(false);
+            RestResponse<T> response = await _client.ExecuteAsync<T>(request, cancellationToken).ConfigureAwait(false);
             ApiResponse<T> result = new ApiResponse<T>
             {
                 StatusCode = response.StatusCode,
@@ -85,6 +87,20 @@ namespace Torvivo.Sdk.Client
             foreach (HeaderParameter header in (response.Headers ?? []).Concat(response.ContentHeaders ?? []))
                 result.Headers.Add(header.Name, header.Value);
             return result;
+        }
+
+        // Obtains an access token by the client-credentials grant from the configuration's token endpoint.
+        private async Task<string> GetOAuthTokenAsync(IReadableConfiguration configuration, CancellationToken cancellationToken)
+        {
+            RestRequest request = new RestRequest(configuration.OAuthTokenUrl, Method.Post)
+                .AddParameter("grant_type", "client_credentials")
+                .AddParameter("client_id", configuration.OAuthClientId)
+                .AddParameter("client_secret", configuration.OAuthClientSecret);
+            RestResponse response = await _client.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
+            if (!response.IsSuccessful)
+                throw new ApiException((int)response.StatusCode,
+                    "Error getting an OAuth access token: " + (response.Content ?? response.ErrorMessage), response.Content);
+            return JsonDocument.Parse(response.Content).RootElement.GetProperty("access_token").GetString();
         }
     }
 }

@@ -1,6 +1,9 @@
 // A stand-in for the conventions back end, not the real service: it keeps CDS flow conventions, rates
 // flow conventions and index conventions in memory, per scope and code, with an as-at history, so that
 // the library can be run and tested here. Start it with --urls; its settings are in appsettings.json.
+// Its token endpoint is a plain stand-in for sign-in, for the OAuth client-credentials grant.
+using System.Collections.Concurrent;
+using System.Security.Cryptography;
 using System.Text.Json.Nodes;
 
 ConventionsServerApp.Build(args).Run();
@@ -22,6 +25,7 @@ public static class ConventionsServerApp
         WebApplication app = builder.Build();
         var history = new Dictionary<(string Route, string Scope, string Code), List<Version>>();
         DateTimeOffset lastAsAt = DateTimeOffset.MinValue;
+        var issuedTokens = new ConcurrentDictionary<string, bool>();
 
         // Stamps a change with an as-at time later than every earlier one; callers hold the lock.
         DateTimeOffset NextAsAt()
@@ -40,13 +44,29 @@ public static class ConventionsServerApp
         app.Use(async (context, next) =>
         {
             string authorization = context.Request.Headers.Authorization;
-            if (context.Request.Path.StartsWithSegments("/api") && authorization != "Bearer " + app.Configuration["AccessToken"])
+            string token = authorization?.StartsWith("Bearer ") == true ? authorization.Substring(7) : "";
+            bool known = token.Length > 0 && (token == app.Configuration["AccessToken"] || issuedTokens.ContainsKey(token));
+            if (context.Request.Path.StartsWithSegments("/api") && !known)
             {
                 context.Response.StatusCode = StatusCodes.Status401Unauthorized;
                 await context.Response.WriteAsJsonAsync(new { message = "A valid bearer token is required." });
                 return;
             }
             await next();
+        });
+
+        app.MapPost("/oauth2/token", async (HttpRequest request) =>
+        {
+            if (!request.HasFormContentType)
+                return Results.BadRequest(new { error = "invalid_request" });
+            IFormCollection form = await request.ReadFormAsync();
+            if (form["grant_type"] != "client_credentials")
+                return Results.BadRequest(new { error = "unsupported_grant_type" });
+            if (form["client_id"] != app.Configuration["ClientId"] || form["client_secret"] != app.Configuration["ClientSecret"])
+                return Results.Json(new { error = "invalid_client" }, statusCode: StatusCodes.Status401Unauthorized);
+            string issued = Convert.ToHexString(RandomNumberGenerator.GetBytes(32));
+            issuedTokens[issued] = true;
+            return Results.Ok(new { access_token = issued, token_type = "Bearer" });
         });
 
         foreach ((string route, string bodyKey) in new[] {
