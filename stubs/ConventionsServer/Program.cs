@@ -57,8 +57,6 @@ public static class ConventionsServerApp
 
         app.MapPost("/oauth2/token", async (HttpRequest request) =>
         {
-            if (!request.HasFormContentType)
-                return Results.BadRequest(new { error = "invalid_request" });
             IFormCollection form = await request.ReadFormAsync();
             if (form["grant_type"] != "client_credentials")
                 return Results.BadRequest(new { error = "unsupported_grant_type" });
