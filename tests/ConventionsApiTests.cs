@@ -94,6 +94,15 @@ namespace Torvivo.Sdk.Tests
         }
 
         [Fact]
+        public void CodeWithASlashIsReadAndDeletedByThatCode()
+        {
+            string scope = Guid.NewGuid().ToString();
+            _api.UpsertIndexConvention(new UpsertIndexConventionRequest { IndexConvention = new IndexConvention { Scope = scope, Code = "USD/3M", Currency = "USD" } });
+            Assert.Equal($"{scope}/USD/3M USD", Text(_api.GetIndexConvention(scope, "USD/3M").Value));
+            Assert.NotNull(_api.DeleteIndexConvention(scope, "USD/3M").Value);
+        }
+
+        [Fact]
         public void RequiredValuesMissingGiveApiException400()
         {
             ApiException missing = Assert.Throws<ApiException>(() => _api.DeleteFlowConventions("scope", null));

@@ -41,6 +41,9 @@ public static class ConventionsServerApp
         static string Text(JsonNode node) =>
             node is JsonValue value && value.TryGetValue(out string text) && text.Length > 0 ? text : null;
 
+        // Routing leaves an encoded slash of a path value encoded, where a body's scope or code has it plain.
+        static string PathValue(string value) => value.Replace("%2F", "/", StringComparison.OrdinalIgnoreCase);
+
         app.Use(async (context, next) =>
         {
             string authorization = context.Request.Headers.Authorization;
@@ -91,7 +94,7 @@ public static class ConventionsServerApp
             {
                 lock (history)
                 {
-                    JsonNode value = history.TryGetValue((route, scope, code), out List<Version> versions) ? InForce(versions, asAt) : null;
+                    JsonNode value = history.TryGetValue((route, PathValue(scope), PathValue(code)), out List<Version> versions) ? InForce(versions, asAt) : null;
                     return value == null
                         ? Results.NotFound(new { message = $"No convention {scope}/{code} is in force at that as-at time." })
                         : Results.Ok(new { value });
@@ -114,7 +117,7 @@ public static class ConventionsServerApp
             {
                 lock (history)
                 {
-                    if (!history.TryGetValue((route, scope, code), out List<Version> versions) || InForce(versions, null) == null)
+                    if (!history.TryGetValue((route, PathValue(scope), PathValue(code)), out List<Version> versions) || InForce(versions, null) == null)
                         return Results.NotFound(new { message = $"No convention {scope}/{code} is in force." });
                     DateTimeOffset asAt = NextAsAt();
                     versions.Add(new Version(asAt, null));
